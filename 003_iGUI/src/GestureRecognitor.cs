@@ -1,0 +1,7 @@
+namespace iGUI
+{
+	public abstract class GestureRecognitor
+	{
+		public abstract bool validateGesture();
+	}
+}
