@@ -12,43 +12,43 @@ namespace iGUI
 		{
 			// Only found types are cached, so a name that resolves nowhere rescans every assembly
 			// on each call.
-			if (iGUI.TypeHelper.cachedTypeMap.ContainsKey(typeName))
+			if (cachedTypeMap.ContainsKey(typeName))
 			{
-				return iGUI.TypeHelper.cachedTypeMap[typeName];
+				return cachedTypeMap[typeName];
 			}
 			
-			Assembly[] assemblyArray = AppDomain.CurrentDomain.GetAssemblies();
-			for (int items = 0; items < assemblyArray.Length; items++)
+			Assembly[] assemblies = AppDomain.CurrentDomain.GetAssemblies();
+			for (int i = 0; i < assemblies.Length; i++)
 			{
 				// An exception from one assembly is swallowed and the scan moves on to the next.
 				try
 				{
 					// The bare name is tried before the namespace prefixes, so a fully qualified
 					// name needs no prefix.
-					Type type = assemblyArray[items].GetType(typeName);
+					Type type = assemblies[i].GetType(typeName);
 					if (type == null)
 					{
-						type = assemblyArray[items].GetType("UnityEngine." + typeName);
+						type = assemblies[i].GetType("UnityEngine." + typeName);
 					}
 					if (type == null)
 					{
-						type = assemblyArray[items].GetType("UnityEditor." + typeName);
+						type = assemblies[i].GetType("UnityEditor." + typeName);
 					}
 					if (type == null)
 					{
-						type = assemblyArray[items].GetType("iGUI." + typeName);
+						type = assemblies[i].GetType("iGUI." + typeName);
 					}
 					if (type == null)
 					{
-						type = assemblyArray[items].GetType("iGUIEditor." + typeName);
+						type = assemblies[i].GetType("iGUIEditor." + typeName);
 					}
 					if (type == null)
 					{
-						type = assemblyArray[items].GetType("iTweeniGUI." + typeName);
+						type = assemblies[i].GetType("iTweeniGUI." + typeName);
 					}
 					if (type != null)
 					{
-						iGUI.TypeHelper.cachedTypeMap.Add(typeName, type);
+						cachedTypeMap.Add(typeName, type);
 						return type;
 					}
 				}
