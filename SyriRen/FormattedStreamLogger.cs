@@ -2,7 +2,7 @@ using System.IO;
 namespace SyriRen {
   public class FormattedStreamLogger : ILogger {
     readonly TextWriter _writer;
-    readonly LogMessageGenerator _Generate;
+    readonly LogMessageGenerator _generator;
     readonly ITimeService _timeService;
 
     /// <summary>
@@ -15,7 +15,7 @@ namespace SyriRen {
                                   LogMessageGenerator generator,
                                   ITimeService timeService) {
       _writer = writer;
-      _Generate = generator;
+      _generator = generator;
       _timeService = timeService;
     }
 
@@ -24,7 +24,7 @@ namespace SyriRen {
     /// </summary>
     public void Log (LogLevel level, string message) {
       var time = _timeService.GetCurrentTime ();
-      var output = _Generate (level, time, message);
+      var output = _generator (level, time, message);
       _writer.WriteLine (output);
     }
   }
