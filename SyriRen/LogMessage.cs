@@ -5,9 +5,9 @@ namespace SyriRen {
                                    DateTime time,
                                    string message) {
       // A WARNING message at 14:05:09.1234 on 2 March 2024 becomes "4: (202403021405091234) text".
-      var dataText = "{0}: ({1}) {2}";
+      var outputFormat = "{0}: ({1}) {2}";
       return string.Format (
-        dataText,
+        outputFormat,
         (int)level,
         convertTimeToString (time),
         message
