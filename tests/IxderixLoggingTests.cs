@@ -3,7 +3,7 @@ using System.IO;
 using Ixderix.Common.Logging;
 using Xunit;
 
-// The jobs share Console.Out, Console.Error, AmbientLogger.Current and GestureManager.velocityVector.
+// The tests share Console.Out, Console.Error, AmbientLogger.Current and GestureManager.velocityVector.
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
 
 public class IxderixLoggingTests
